@@ -33,4 +33,8 @@ public class LaunchScript : MonoBehaviour {
         // Halts any speech still playing when the app closes.
         EasyTTSUtil.Stop();
     } 
+
+    void OnDestroy () {
+        bannerView.Destroy();
+    }
 }

@@ -31,5 +31,6 @@ namespace GoogleMobileAds.Api {
     class BannerView {
         public BannerView(string adUnitId, AdSize size, AdPosition position) => WriteLine($"Banner {adUnitId} {size} {position}");
         public void LoadAd(AdRequest request) => WriteLine("Banner loaded");
+        public void Destroy() { }
     }
 }
